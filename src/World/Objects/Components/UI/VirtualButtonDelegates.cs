@@ -1,0 +1,27 @@
+using Norsaren.Core;
+using Norsaren.Services;
+using Norsaren.World.Objects.Components.Controls;
+using Norsaren.World.Objects.GameObject;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework.Input;
+using Norsaren.World.Objects.Components.Drawable;
+using Norsaren.Windows.DataConversion;
+using Norsaren.Primitives.Math;
+
+namespace Norsaren.World.Objects.Components.UI
+{
+    /// <summary>
+    /// Called when a virtual button is pressed.
+    /// </summary>
+    /// <param name="Sender">The component whose button was pressed.</param>
+    /// <param name="Parameters">The event data for the press.</param>
+    public delegate void ButtonPress(IGameComponent Sender, VirtualButtonEventArgs Parameters);
+
+    /// <summary>
+    /// Called when a virtual button is released.
+    /// </summary>
+    /// <param name="Args">The component whose button was released.</param>
+    /// <param name="Parameters">The event data for the release.</param>
+    public delegate void ButtonRelease(IGameComponent Args, VirtualButtonEventArgs Parameters);
+}

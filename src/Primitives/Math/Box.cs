@@ -182,10 +182,9 @@ namespace Norsaren.Primitives.Math
         /// <returns>Offseted Box</returns>
         public static Box<T> Offset(Box<T> Box, T X, T Y, T Z)
         {
-            // The dynamic sums go into a constructor that takes T, so the conversion back to T
-            // happens at run time. This can throw for narrow types such as byte, where the sum is
-            // an int. Size is copied unchanged.
-            return new Box<T>((dynamic)Box.X + X, (dynamic)Box.Y + Y, (dynamic)Box.Z + Z, Box.Width, Box.Height, Box.Depth);
+            // Each sum is cast back to T as in Right, so for narrow types such as byte, where the
+            // sum is an int, it wraps without an overflow check. Size is copied unchanged.
+            return new Box<T>((T)((dynamic)Box.X + X), (T)((dynamic)Box.Y + Y), (T)((dynamic)Box.Z + Z), Box.Width, Box.Height, Box.Depth);
         }
 
         /// <summary>
@@ -199,7 +198,7 @@ namespace Norsaren.Primitives.Math
         {
             // The same move as the static Offset, applied to this box. It returns a new box and
             // leaves this one unchanged.
-            return new Box<T>((dynamic)X + OffsetX, (dynamic)Y + OffsetY, (dynamic)Z + OffsetZ, Width, Height, Depth);
+            return new Box<T>((T)((dynamic)X + OffsetX), (T)((dynamic)Y + OffsetY), (T)((dynamic)Z + OffsetZ), Width, Height, Depth);
         }
     }
 }

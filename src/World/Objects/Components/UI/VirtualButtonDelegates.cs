@@ -1,12 +1,6 @@
-using Norsaren.Core;
-using Norsaren.Services;
-using Norsaren.World.Objects.Components.Controls;
-using Norsaren.World.Objects.GameObject;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
-using Norsaren.World.Objects.Components.Drawable;
-using Norsaren.Windows.DataConversion;
 using Norsaren.Primitives.Math;
 
 namespace Norsaren.World.Objects.Components.UI

@@ -15,7 +15,7 @@ namespace Norsaren.World.Objects.Components.UI
     /// <summary>
     /// Called when a virtual button is released.
     /// </summary>
-    /// <param name="Args">The component whose button was released.</param>
+    /// <param name="Sender">The component whose button was released.</param>
     /// <param name="Parameters">The event data for the release.</param>
-    public delegate void ButtonRelease(IGameComponent Args, VirtualButtonEventArgs Parameters);
+    public delegate void ButtonRelease(IGameComponent Sender, VirtualButtonEventArgs Parameters);
 }
